@@ -13,8 +13,7 @@ namespace Zalvotia.Ics.UtilsFx
             List<string> macList = new List<string>();
             // Includes every adapter, even ones without a hardware address, which add an empty
             // string.
-            NetworkInterface[] nic = NetworkInterface.GetAllNetworkInterfaces();
-            foreach (NetworkInterface n in nic)
+            foreach (NetworkInterface n in NetworkInterface.GetAllNetworkInterfaces())
             {
                 macList.Add(n.GetPhysicalAddress().ToString());
             }
