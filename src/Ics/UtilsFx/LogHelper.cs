@@ -18,27 +18,27 @@ namespace Zalvotia.Ics.UtilsFx
         /// </summary>
         public static void Debug(object message)
         {
-            LogHelper.log.Debug(message);
+            log.Debug(message);
             ConsoleWrite(message.ToString(), ConsoleColor.Blue);
         }
         public static void Error(object message)
         {
-            LogHelper.log.Error(message);
+            log.Error(message);
             ConsoleWrite(message.ToString(), ConsoleColor.Red);
         }
         public static void Fatal(object message)
         {
-            LogHelper.log.Fatal(message);
+            log.Fatal(message);
             ConsoleWrite(message.ToString(), ConsoleColor.Yellow);
         }
         public static void Info(object message)
         {
-            LogHelper.log.Info(message);
+            log.Info(message);
             ConsoleWrite(message.ToString(), ConsoleColor.White);
         }
         public static void Warn(object message)
         {
-            LogHelper.log.Warn(message);
+            log.Warn(message);
             ConsoleWrite(message.ToString(), ConsoleColor.Magenta);
         }
 
